@@ -1,4 +1,6 @@
 using System;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace WelveRo
@@ -13,6 +15,11 @@ namespace WelveRo
 
         private void Btn_hitung_Click(object sender, EventArgs e)
         {
+            if (!Information.IsNumeric(Massa_TXT.Text) | !Information.IsNumeric(Kecepatan_TXT.Text))
+            {
+                MessageBox.Show("massa dan percepatan gravitasi harus berupa angka!!!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
             double Massa = Conversions.ToDouble(Massa_TXT.Text);
             double Gravitasi = Conversions.ToDouble(Kecepatan_TXT.Text);
             double Gaya_Berat = Massa * Gravitasi;

@@ -40,6 +40,7 @@ namespace WelveRo
 					Location = new Point(lp.X + r.Next(-5, 5), lp.Y + r.Next(-5, 5));
 					Thread.Sleep(20);
 				}
+				Location = lp;
 
 				MessageBox.Show("username atau password salah!!!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				cls();

@@ -27,6 +27,26 @@ namespace WelveRo.Tests
 				throw new Exception("UI thread failed", failure);
 		}
 
+		// Clicks the button, closes the MessageBox that the click shows, and returns its caption and text.
+		private static string ClickAndCloseMessageBox(Button button)
+		{
+			string shown = null;
+			var closer = new System.Windows.Forms.Timer { Interval = 100 };
+			closer.Tick += (s, e) =>
+			{
+				// Mono draws MessageBox as a modal form that keeps its text in msgbox_text.
+				Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+				if (box == null)
+					return;
+				shown = box.Text + ": " + box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+				box.Close();
+			};
+			closer.Start();
+			button.PerformClick();
+			closer.Dispose();
+			return shown;
+		}
+
 		[Fact]
 		public void Login_with_the_checked_name_shows_Form1_and_hides_the_login()
 		{
@@ -50,26 +70,12 @@ namespace WelveRo.Tests
 		{
 			OnUiThread(() =>
 			{
-				string shown = null;
-				var closer = new System.Windows.Forms.Timer { Interval = 100 };
-				closer.Tick += (s, e) =>
-				{
-					// Mono draws MessageBox as a modal form that keeps its text in msgbox_text.
-					Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-					if (box == null)
-						return;
-					shown = box.Text + ": " + box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
-					box.Close();
-				};
-				closer.Start();
 				var login = new Form3();
 				login.Show();
 				login.Username_TXT.Text = "demo_user";
 				login.Password_TXT.Text = "salah";
-				login.Btn_login.PerformClick();
-				closer.Dispose();
 
-				Assert.Equal("Error: username atau password salah!!!", shown);
+				Assert.Equal("Error: username atau password salah!!!", ClickAndCloseMessageBox(login.Btn_login));
 				Assert.Equal("", login.Username_TXT.Text);
 				Assert.Equal("", login.Password_TXT.Text);
 				Assert.True(login.Visible);
@@ -95,7 +101,7 @@ namespace WelveRo.Tests
 		}
 
 		[Fact]
-		public void Hitung_gives_mass_times_gravity()
+		public void Hitung_gives_mass_times_gravity_and_reports_a_field_that_is_not_a_number()
 		{
 			OnUiThread(() =>
 			{
@@ -105,6 +111,10 @@ namespace WelveRo.Tests
 				calculator.Kecepatan_TXT.Text = "9.8";
 				calculator.Btn_hitung.PerformClick();
 
+				Assert.Equal("122.5", calculator.Hasil_TXT.Text);
+
+				calculator.Massa_TXT.Text = "";
+				Assert.Equal("Error: massa dan percepatan gravitasi harus berupa angka!!!", ClickAndCloseMessageBox(calculator.Btn_hitung));
 				Assert.Equal("122.5", calculator.Hasil_TXT.Text);
 				calculator.Close();
 			});
