@@ -61,7 +61,7 @@ namespace WelveRo
 			cb_pass.TabIndex = 8;
 			cb_pass.Text = "Show Password";
 			cb_pass.UseVisualStyleBackColor = true;
-			cb_pass.CheckedChanged += CheckBox1_CheckedChanged;
+			cb_pass.CheckedChanged += cb_pass_CheckedChanged;
 
 			Password_TXT.Font = new Font("Segoe UI", 14f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			Password_TXT.Location = new Point(73, 246);

@@ -1,10 +1,7 @@
-#pragma warning disable CS0169, CS0649
 using System;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Threading;
 using System.Windows.Forms;
-using Microsoft.VisualBasic;
 
 namespace WelveRo
 {
@@ -53,7 +50,7 @@ namespace WelveRo
 			Password_TXT.PasswordChar = '*';
 		}
 
-		private void CheckBox1_CheckedChanged(object sender, EventArgs e)
+		private void cb_pass_CheckedChanged(object sender, EventArgs e)
 		{
 			if (cb_pass.Checked)
 				Password_TXT.PasswordChar = '\0';
