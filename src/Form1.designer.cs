@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace WelveRo
 {
     public partial class Form1 : global::System.Windows.Forms.Form
@@ -79,7 +77,7 @@ namespace WelveRo
             // Label4
             // 
             Label4.AutoSize = true;
-            Label4.Font = new global::System.Drawing.Font("Segoe UI", 20.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Label4.Font = new global::System.Drawing.Font("Segoe UI", 20.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             Label4.Location = new global::System.Drawing.Point(786, 164);
             Label4.Name = "Label4";
             Label4.Size = new global::System.Drawing.Size(38, 37);
@@ -88,7 +86,7 @@ namespace WelveRo
             // 
             // Btn_hitung
             // 
-            Btn_hitung.Font = new global::System.Drawing.Font("Segoe UI", 14.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Btn_hitung.Font = new global::System.Drawing.Font("Segoe UI", 14.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             Btn_hitung.Location = new global::System.Drawing.Point(558, 265);
             Btn_hitung.Name = "Btn_hitung";
             Btn_hitung.Size = new global::System.Drawing.Size(163, 50);
@@ -99,7 +97,7 @@ namespace WelveRo
             // Label2
             // 
             Label2.AutoSize = true;
-            Label2.Font = new global::System.Drawing.Font("Segoe UI", 20.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Label2.Font = new global::System.Drawing.Font("Segoe UI", 20.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             Label2.Location = new global::System.Drawing.Point(549, 97);
             Label2.Name = "Label2";
             Label2.Size = new global::System.Drawing.Size(175, 37);
@@ -108,7 +106,7 @@ namespace WelveRo
             // 
             // Hasil_TXT
             // 
-            Hasil_TXT.Font = new global::System.Drawing.Font("Segoe UI", 14.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Hasil_TXT.Font = new global::System.Drawing.Font("Segoe UI", 14.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             Hasil_TXT.Location = new global::System.Drawing.Point(558, 164);
             Hasil_TXT.Name = "Hasil_TXT";
             Hasil_TXT.ReadOnly = true;
@@ -123,7 +121,7 @@ namespace WelveRo
             GroupBox1.Controls.Add(Label3);
             GroupBox1.Controls.Add(Massa_TXT);
             GroupBox1.Controls.Add(Label5);
-            GroupBox1.Font = new global::System.Drawing.Font("Segoe UI", 12.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            GroupBox1.Font = new global::System.Drawing.Font("Segoe UI", 12.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             GroupBox1.Location = new global::System.Drawing.Point(38, 51);
             GroupBox1.Name = "GroupBox1";
             GroupBox1.Size = new global::System.Drawing.Size(471, 336);
@@ -133,7 +131,7 @@ namespace WelveRo
             // 
             // Kecepatan_TXT
             // 
-            Kecepatan_TXT.Font = new global::System.Drawing.Font("Segoe UI", 14.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Kecepatan_TXT.Font = new global::System.Drawing.Font("Segoe UI", 14.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             Kecepatan_TXT.Location = new global::System.Drawing.Point(49, 246);
             Kecepatan_TXT.Name = "Kecepatan_TXT";
             Kecepatan_TXT.Size = new global::System.Drawing.Size(333, 32);
@@ -142,7 +140,7 @@ namespace WelveRo
             // Label3
             // 
             Label3.AutoSize = true;
-            Label3.Font = new global::System.Drawing.Font("Segoe UI", 20.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Label3.Font = new global::System.Drawing.Font("Segoe UI", 20.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             Label3.Location = new global::System.Drawing.Point(42, 178);
             Label3.Name = "Label3";
             Label3.Size = new global::System.Drawing.Size(329, 37);
@@ -151,7 +149,7 @@ namespace WelveRo
             // 
             // Massa_TXT
             // 
-            Massa_TXT.Font = new global::System.Drawing.Font("Segoe UI", 14.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Massa_TXT.Font = new global::System.Drawing.Font("Segoe UI", 14.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             Massa_TXT.Location = new global::System.Drawing.Point(49, 113);
             Massa_TXT.Name = "Massa_TXT";
             Massa_TXT.Size = new global::System.Drawing.Size(333, 32);
@@ -160,7 +158,7 @@ namespace WelveRo
             // Label5
             // 
             Label5.AutoSize = true;
-            Label5.Font = new global::System.Drawing.Font("Segoe UI", 20.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Label5.Font = new global::System.Drawing.Font("Segoe UI", 20.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             Label5.Location = new global::System.Drawing.Point(42, 46);
             Label5.Name = "Label5";
             Label5.Size = new global::System.Drawing.Size(111, 37);
@@ -171,7 +169,7 @@ namespace WelveRo
             // 
             Label1.AutoSize = true;
             Label1.BackColor = global::System.Drawing.Color.Yellow;
-            Label1.Font = new global::System.Drawing.Font("Segoe UI", 22.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Label1.Font = new global::System.Drawing.Font("Segoe UI", 22.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             Label1.Location = new global::System.Drawing.Point(13, 68);
             Label1.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
             Label1.Name = "Label1";
@@ -183,7 +181,7 @@ namespace WelveRo
             // Label6
             // 
             Label6.AutoSize = true;
-            Label6.Font = new global::System.Drawing.Font("Segoe UI", 20.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Label6.Font = new global::System.Drawing.Font("Segoe UI", 20.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             Label6.Location = new global::System.Drawing.Point(398, 113);
             Label6.Name = "Label6";
             Label6.Size = new global::System.Drawing.Size(52, 37);
@@ -193,7 +191,7 @@ namespace WelveRo
             // Label7
             // 
             Label7.AutoSize = true;
-            Label7.Font = new global::System.Drawing.Font("Segoe UI", 20.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Label7.Font = new global::System.Drawing.Font("Segoe UI", 20.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             Label7.Location = new global::System.Drawing.Point(383, 241);
             Label7.Name = "Label7";
             Label7.Size = new global::System.Drawing.Size(82, 37);
@@ -206,7 +204,7 @@ namespace WelveRo
             AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
             ClientSize = new global::System.Drawing.Size(947, 626);
             Controls.Add(Panel2);
-            Font = new global::System.Drawing.Font("Segoe UI", 8.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Font = new global::System.Drawing.Font("Segoe UI", 8.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             Margin = new global::System.Windows.Forms.Padding(4, 3, 4, 3);
             Name = "Form1";
             Text = "Form1";
