@@ -14,13 +14,13 @@ namespace WelveRo
 
         private void Btn_hitung_Click(object sender, EventArgs e)
         {
-            if (!Information.IsNumeric(Massa_TXT.Text) | !Information.IsNumeric(Kecepatan_TXT.Text))
+            if (!Information.IsNumeric(Massa_TXT.Text) | !Information.IsNumeric(Gravitasi_TXT.Text))
             {
                 MessageBox.Show("massa dan percepatan gravitasi harus berupa angka!!!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
             double Massa = Conversions.ToDouble(Massa_TXT.Text);
-            double Gravitasi = Conversions.ToDouble(Kecepatan_TXT.Text);
+            double Gravitasi = Conversions.ToDouble(Gravitasi_TXT.Text);
             double Gaya_Berat = Massa * Gravitasi;
             Hasil_TXT.Text = Gaya_Berat.ToString();
         }

@@ -36,7 +36,7 @@ namespace WelveRo
             Label2.Click += new global::System.EventHandler(Label2_Click);
             Hasil_TXT = new global::System.Windows.Forms.TextBox();
             GroupBox1 = new global::System.Windows.Forms.GroupBox();
-            Kecepatan_TXT = new global::System.Windows.Forms.TextBox();
+            Gravitasi_TXT = new global::System.Windows.Forms.TextBox();
             Label3 = new global::System.Windows.Forms.Label();
             Massa_TXT = new global::System.Windows.Forms.TextBox();
             Label5 = new global::System.Windows.Forms.Label();
@@ -117,7 +117,7 @@ namespace WelveRo
             // 
             GroupBox1.Controls.Add(Label6);
             GroupBox1.Controls.Add(Label7);
-            GroupBox1.Controls.Add(Kecepatan_TXT);
+            GroupBox1.Controls.Add(Gravitasi_TXT);
             GroupBox1.Controls.Add(Label3);
             GroupBox1.Controls.Add(Massa_TXT);
             GroupBox1.Controls.Add(Label5);
@@ -129,13 +129,13 @@ namespace WelveRo
             GroupBox1.TabStop = false;
             GroupBox1.Text = "HALAMAN HITUNG";
             // 
-            // Kecepatan_TXT
+            // Gravitasi_TXT
             // 
-            Kecepatan_TXT.Font = new global::System.Drawing.Font("Segoe UI", 14.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
-            Kecepatan_TXT.Location = new global::System.Drawing.Point(49, 246);
-            Kecepatan_TXT.Name = "Kecepatan_TXT";
-            Kecepatan_TXT.Size = new global::System.Drawing.Size(333, 32);
-            Kecepatan_TXT.TabIndex = 7;
+            Gravitasi_TXT.Font = new global::System.Drawing.Font("Segoe UI", 14.0f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
+            Gravitasi_TXT.Location = new global::System.Drawing.Point(49, 246);
+            Gravitasi_TXT.Name = "Gravitasi_TXT";
+            Gravitasi_TXT.Size = new global::System.Drawing.Size(333, 32);
+            Gravitasi_TXT.TabIndex = 7;
             // 
             // Label3
             // 
@@ -225,7 +225,7 @@ namespace WelveRo
         internal global::System.Windows.Forms.Label Label2;
         internal global::System.Windows.Forms.TextBox Hasil_TXT;
         internal global::System.Windows.Forms.GroupBox GroupBox1;
-        internal global::System.Windows.Forms.TextBox Kecepatan_TXT;
+        internal global::System.Windows.Forms.TextBox Gravitasi_TXT;
         internal global::System.Windows.Forms.Label Label3;
         internal global::System.Windows.Forms.TextBox Massa_TXT;
         internal global::System.Windows.Forms.Label Label5;

@@ -108,7 +108,7 @@ namespace WelveRo.Tests
 				Form1 calculator = My.MyProject.Forms.Form1;
 				calculator.Show();
 				calculator.Massa_TXT.Text = "12.5";
-				calculator.Kecepatan_TXT.Text = "9.8";
+				calculator.Gravitasi_TXT.Text = "9.8";
 				calculator.Btn_hitung.PerformClick();
 
 				Assert.Equal("122.5", calculator.Hasil_TXT.Text);
