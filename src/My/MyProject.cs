@@ -1,6 +1,6 @@
 namespace WelveRo.My
 {
-	// Visual Basic's "My" default form instances, as the converted code calls them.
+	// Visual Basic's "My" default form instances, as Form3 calls them.
 	internal static class MyProject
 	{
 		internal static class Forms
